@@ -7,6 +7,7 @@ public class AdMobManager : MonoBehaviour
     public string iosAdMobId = string.Empty;
     public string androidAdMobId = string.Empty;
     private InterstitialAd interstitial;
+    private BannerView banner;
     // Use this for initialization
     void Start()
     {
@@ -38,9 +39,19 @@ public class AdMobManager : MonoBehaviour
     }
     private void RequestBanner()
     {
-
+        this.banner = new BannerView(AdUnitId(), AdSize.Banner, AdPosition.Bottom);
+        this.banner.LoadAd(new AdRequest.Builder().Build());
     }
     private void RequestInterstitial()
+    {
+        // Initialize an InterstitialAd.
+        this.interstitial = new InterstitialAd(AdUnitId());
+        // Create an empty ad request.
+        AdRequest request = new AdRequest.Builder().Build();
+        // Load the interstitial with the request.
+        this.interstitial.LoadAd(request);
+    }
+    private string AdUnitId()
     {
         #if UNITY_EDITOR
         string adUnitId = "unused";
@@ -51,12 +62,6 @@ public class AdMobManager : MonoBehaviour
         #else
         string adUnitId = "unexpected_platform";
         #endif
-
-        // Initialize an InterstitialAd.
-        this.interstitial = new InterstitialAd(adUnitId);
-        // Create an empty ad request.
-        AdRequest request = new AdRequest.Builder().Build();
-        // Load the interstitial with the request.
-        this.interstitial.LoadAd(request);
+        return adUnitId;
     }
 }

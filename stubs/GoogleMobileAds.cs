@@ -18,3 +18,11 @@ public class InterstitialAd(string adUnitId)
     public bool IsLoaded() => loaded;
     public void Show() => Debug.Log("Interstitial shown: " + adUnitId);
 }
+
+public enum AdSize { Banner }
+public enum AdPosition { Bottom }
+
+public class BannerView(string adUnitId, AdSize size, AdPosition position)
+{
+    public void LoadAd(AdRequest request) => Debug.Log("Banner shown: " + adUnitId);
+}

@@ -12,7 +12,7 @@ public class GameTests
         Console.SetOut(output);
         Program.Main();
         Assert.Equal("Bow at 135, arrow at x 5\nBow reset to 0\nADmob initialized\nAd counter : 1\nAd counter : 2\n" +
-            "Interstitial shown: android-unit\n", output.ToString().ReplaceLineEndings("\n"));
+            "Interstitial shown: android-unit\nBanner shown: android-unit\n", output.ToString().ReplaceLineEndings("\n"));
     }
 
     [Fact]
