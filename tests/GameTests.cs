@@ -16,16 +16,18 @@ public class GameTests
     }
 
     [Fact]
-    public void BowTurnsAboutTheHandAndStopsAtMaxAngle()
+    public void BowTurnsAboutTheHandStopsAtMaxAngleAndResets()
     {
         Time.deltaTime = 0.5f;
-        var archery = Program.Bow();
-        archery.TurnArchery();
-        archery.gameObject.SendMessage("Update");
-        Assert.NotEqual(0, archery.transform.position.y);
-        for (int i = 0; i < 4; i++) archery.gameObject.SendMessage("Update");
-        Assert.Equal(archery.maxAngle, archery.transform.eulerAngles.z);
-        Assert.Equal(archery.maxAngle, archery.handRight.transform.eulerAngles.z);
+        var bow = Program.Bow();
+        bow.TurnArchery();
+        bow.gameObject.SendMessage("Update");
+        Assert.NotEqual(0, bow.transform.position.y);
+        for (int i = 0; i < 4; i++) bow.gameObject.SendMessage("Update");
+        Assert.Equal(bow.maxAngle, bow.transform.eulerAngles.z);
+        Assert.Equal(bow.maxAngle, bow.handRight.transform.eulerAngles.z);
+        bow.SetArchery();
+        Assert.False(bow.arrowControl.gameObject.activeSelf);
     }
 
     [Fact]
