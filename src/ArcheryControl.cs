@@ -12,8 +12,8 @@ public class ArcheryControl : MonoBehaviour
     public ArrowControl arrowControl;
     [HideInInspector]
     public bool turn;
-    Vector3 euluArchery;
-    Vector3 posiArchery;
+    Vector3 eulerArchery;
+    Vector3 positionArchery;
     Vector3 description;
     public float maxAngle = 170;
     /// <summary>
@@ -21,8 +21,8 @@ public class ArcheryControl : MonoBehaviour
     /// </summary>
     void OnEnable()
     {
-        euluArchery = transform.localEulerAngles;
-        posiArchery = transform.localPosition;
+        eulerArchery = transform.localEulerAngles;
+        positionArchery = transform.localPosition;
     }
     void Update()
     {
@@ -51,8 +51,8 @@ public class ArcheryControl : MonoBehaviour
     }
     public void SetArchery()
     {
-        transform.localEulerAngles = euluArchery;
-        transform.localPosition = posiArchery;
+        transform.localEulerAngles = eulerArchery;
+        transform.localPosition = positionArchery;
         arrowControl.SetArrow();
     }
 }

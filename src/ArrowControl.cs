@@ -6,12 +6,12 @@ public class ArrowControl : MonoBehaviour
 {
     public float speed;
     bool shot;
-    Vector3 euluArrow;
-    Vector3 posiArrow;
+    Vector3 eulerArrow;
+    Vector3 positionArrow;
     void OnEnable()
     {
-        euluArrow = transform.localEulerAngles;
-        posiArrow = transform.localPosition;
+        eulerArrow = transform.localEulerAngles;
+        positionArrow = transform.localPosition;
     }
     void Update()
     {
@@ -24,8 +24,8 @@ public class ArrowControl : MonoBehaviour
     public void SetArrow()
     {
         shot = false;
-        transform.localEulerAngles = euluArrow;
-        transform.localPosition = posiArrow;
+        transform.localEulerAngles = eulerArrow;
+        transform.localPosition = positionArrow;
         gameObject.SetActive(false);
     }
 }
